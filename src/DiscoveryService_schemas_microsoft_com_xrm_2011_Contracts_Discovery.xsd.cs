@@ -103,7 +103,7 @@ namespace Microsoft.Xrm.Schemas {
       </xs:extension>
     </xs:complexContent>
   </xs:complexType>
-  <xs:element xmlns:q10=""http://schemas.microsoft.com/xrm/2011/Contracts/Discovery"" name=""RetrieveOrganizationsRequest"" type=""q10:RetrieveOrganizationsRequest"" />
+  <xs:element xmlns:q10=""http://schemas.microsoft.com/xrm/2011/Contracts/Discovery"" name=""RetrieveOrganizationsRequest"" nillable=""true"" type=""q10:RetrieveOrganizationsRequest"" />
   <xs:element name=""ExecuteResponse"">
     <xs:complexType>
       <xs:sequence>
