@@ -6,8 +6,7 @@ namespace Microsoft.Xrm.Schemas {
     [Microsoft.XLANGs.BaseTypes.SchemaRoots(new string[] {"KeyValuePairOfstringanyType", "KeyValuePairOfEndpointTypestringztYlk6OT"})]
     [Microsoft.XLANGs.BaseTypes.SchemaReference("Microsoft.Xrm.Schemas.DiscoveryService_schemas_microsoft_com_xrm_2011_Contracts_Discover" +
         "y", typeof(Microsoft.Xrm.Schemas.DiscoveryService_schemas_microsoft_com_xrm_2011_Contracts_Discovery))]
-    [Microsoft.XLANGs.BaseTypes.SchemaReferenceAttribute("Microsoft.Xrm.Schemas.DiscoveryService_schemas_microsoft_com_2003_10_Serialization" +
-        "", typeof(Microsoft.Xrm.Schemas.DiscoveryService_schemas_microsoft_com_2003_10_Serialization))]
+    [Microsoft.XLANGs.BaseTypes.SchemaReferenceAttribute("Microsoft.Xrm.Schemas.DiscoveryService_schemas_microsoft_com_2003_10_Serialization", typeof(Microsoft.Xrm.Schemas.DiscoveryService_schemas_microsoft_com_2003_10_Serialization))]
     public sealed class DiscoveryService_schemas_datacontract_org_2004_07_System_Collections_Generic : Microsoft.BizTalk.TestTools.Schema.TestableSchemaBase {
         
         [System.NonSerializedAttribute()]
